@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace SCM.Configration.DTO.Other
+{
+    /// <summary>
+    /// 获取LAT LNG 请求对象
+    /// </summary>
+    [Serializable]
+    [System.Runtime.Serialization.DataContract]
+    public class LatLngDTO
+    {
+        /// <summary>
+        /// Latitude in degrees; double keeps full precision through serialization.
+        /// </summary>
+        [System.Runtime.Serialization.DataMember]
+        public double lat { get; set; }
+
+        [System.Runtime.Serialization.DataMember]
+        public double lng { get; set; }
+
+        /// <summary>
+        /// Not a DataMember, so under the data contract serializer this value is not carried.
+        /// </summary>
+        public string COOR_TYPE { get; set; }
+    }
+}
