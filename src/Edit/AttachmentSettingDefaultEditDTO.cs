@@ -1,4 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using static Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

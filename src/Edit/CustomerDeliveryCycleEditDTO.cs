@@ -32,7 +32,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [DataMember]
         [Required]
-        [DTOEdit(CType = DTOEditAttribute.ControlType.autoComplateAdvancedSearch,AutoComplateIsMatch = true,AutoComplateIsAdvancedSearch = true,AutoComplateSndID = "null",AutoComplateSourceUrl = nameof(ProductTypeQueryDTO.GetProductTypeList),AutoComplateAdvancedSearchAction = nameof(ProductTypeQueryDTO.GetProductTypeListByPage), AutoComplateAdvancedSearchType = typeof(ProductTypeQueryDTO))]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.autoComplateAdvancedSearch,AutoComplateIsMatch = true,AutoComplateIsAdvancedSearch = true,AutoComplateSndID = "null",AutoComplateSourceUrl = "GetProductTypeList",AutoComplateAdvancedSearchAction = "GetProductTypeListByPage", AutoComplateAdvancedSearchType = typeof(ProductTypeQueryDTO))]
         public string PRODUCT_TYPE_ID { get; set; }
 
         /// <summary>

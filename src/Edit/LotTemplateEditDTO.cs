@@ -20,7 +20,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [PrimaryKey]
         [DataMember]
-        [DTOEdit(String.Empty,CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("",CType = DTOEditAttribute.ControlType.TabControls)]
         public string TTID
         {
             get;
@@ -93,7 +93,7 @@ namespace SCM.Configration.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit(String.Empty,CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("",CType = DTOEditAttribute.ControlType.TabControls)]
         public string REMARK
         {
             get;
@@ -105,7 +105,7 @@ namespace SCM.Configration.DTO.Edit
         /// serialized member names.
         /// </summary>
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
         public string LOT_TEMOLATE_UDF1
         {
             get;
@@ -113,7 +113,7 @@ namespace SCM.Configration.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
        public string LOT_TEMOLATE_UDF2
         {
             get;
@@ -121,7 +121,7 @@ namespace SCM.Configration.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
         public string LOT_TEMOLATE_UDF3
         {
             get;
@@ -129,7 +129,7 @@ namespace SCM.Configration.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
         public string LOT_TEMOLATE_UDF4
         {
             get;
@@ -137,7 +137,7 @@ namespace SCM.Configration.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
        public string LOT_TEMOLATE_UDF5
         {
             get;
@@ -145,7 +145,7 @@ namespace SCM.Configration.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
         public string CREATED_BY
         {
             get;
@@ -153,7 +153,7 @@ namespace SCM.Configration.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
         public DateTime? CREATED_DATE
         {
             get;
@@ -161,7 +161,7 @@ namespace SCM.Configration.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
         public string UPDATED_BY
         {
             get;
@@ -169,7 +169,7 @@ namespace SCM.Configration.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
         public DateTime? UPDATED_DATE
         {
             get;
@@ -181,7 +181,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [NotImport]
         [DataMember]
-        [DTOEdit(String.Empty, CType = DTOEditAttribute.ControlType.TabControls)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.TabControls)]
         public string IS_SYNC_W
         {
             get;

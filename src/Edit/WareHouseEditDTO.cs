@@ -4,7 +4,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.Runtime.Serialization;
 using System;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using SCM.Configration.DTO.SearchCondition;
 using SCM.Contract.ConvertValue.Configration;
 using SCM.Contract.ConvertValue.RoleManage;
 

@@ -1,5 +1,6 @@
 using Quantum.FrameWorkCore.WebUI.UDF;
 using SCM.Contract.ConvertValue.Configration;
+using SCM.Contract.ConvertValue.RoleManage;
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;

@@ -9,7 +9,7 @@ namespace SCM.Configration.DTO.Query
     /// 供应商列表
     /// </summary>
     [Serializable]
-    public class VendorQueryDTO2 : UdfDTO
+    public class VendorQueryDTO : UdfDTO
     {
         /// <summary>
         /// Without [DataContract] on the class, these [DataMember] marks are not applied by
