@@ -39,7 +39,7 @@ namespace Quantum.FrameWorkCore.Log
 
         public static void LogError(this Exception ex)
         {
-            LogError(ex.ToString());
+            LogError(ex.GetType().FullName + ": " + ex.Message);
         }
     }
 }
