@@ -39,7 +39,7 @@ namespace SCM.Configration.DTO.Edit
         [DataMember]
         public DateTime? PARTY_CALIBRATION_DATE { get; set; }//上次校验日期
         [DataMember]
-        [ConvertValue(typeof(IPrivateSysCodeConvert), "CorrectingUom ")]
+        [ConvertValue(typeof(IPrivateSysCodeConvert), "CorrectingUom")]
         public string CALIBRATION_UOM { get; set; }
         [DataMember]
         public DateTime? CALIBRATION_DATE { get; set; }//校准日期

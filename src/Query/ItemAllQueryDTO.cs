@@ -537,6 +537,7 @@ namespace SCM.Configration.DTO.Query
         /// <summary>
         /// 高
         /// </summary>
+        [DataMember]
         public decimal Height { get; set; }
 
         /// <summary>
