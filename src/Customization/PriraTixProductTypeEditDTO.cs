@@ -79,7 +79,7 @@ namespace SCM.Configration.DTO.Customization
         [DataMember]
         [DTOEdit("基础资料", CType = DTOEdit.ControlType.DropDownList)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "PRODUCT_TYPE_LEVEL_SC")]
-        public string PRODUCT_TYPE_LEVEL_SC => CategoryLevel;
+        public string PRODUCT_TYPE_LEVEL_SC { get => CategoryLevel; set => CategoryLevel = value; }
         /// <summary>
         /// 装箱设置
         /// </summary>
