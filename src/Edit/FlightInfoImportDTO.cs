@@ -83,6 +83,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [System.Runtime.Serialization.DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.NotSet)]
+        [ConvertValue(typeof(IConvertCity), "CityID", false)]
         public string SRC_CITY { get; set; }
         /// <summary>
         /// 始发地省份
