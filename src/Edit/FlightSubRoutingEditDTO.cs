@@ -61,7 +61,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [NotImport]
         [DataMember]
-        [DTOEdit(CType = DTOEditAttribute.ControlType.Autocomplate, AutoComplateIsMatch = true, AutoComplateSourceUrl = "GetServiceProviderList", AutoComplateAdvancedSearchType = typeof(ServiceProviderQueryDTO), AutoComplateAdvancedSearchAction = "GetServiceProviderListByPage", AutoComplateIsAdvancedSearch = true, AutoComplateSndID = "SP_GID")]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Autocomplate, AutoComplateIsMatch = true, AutoComplateSourceUrl = "GetServiceProviderList", AutoComplateAdvancedSearchType = typeof(ServiceProviderQueryDTO), AutoComplateAdvancedSearchAction = "GetServiceProviderListByPage", AutoComplateIsAdvancedSearch = true, AutoComplateSndID = "SUB_SP_GID")]
         public string SUB_SP_ID { get; set; }
         /// <summary>
         /// 路线类型
