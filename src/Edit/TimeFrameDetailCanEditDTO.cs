@@ -32,7 +32,7 @@ namespace SCM.Configration.DTO.Edit
         /// 是否有效
         /// </summary>
         [DataMember()]
-        [DTOEdit("基础资料", CType = DTOEdit.ControlType.CheckBox, DefaultValue = "N")]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CheckBox, DefaultValue = "N")]
         [ConvertValue("Y:是,N:否")]
         public String IS_ACTIVE { get; set; }
 
