@@ -27,11 +27,12 @@ namespace SCM.Configration.DTO.Import
         public string SERIAL_NUM { get; set; }
 
         /// <summary>
-        /// Hidden key that the EQUIPMENT_ID search input fills through AutoComplateSndID. It has no
-        /// DTOEdit of its own, so it is never shown on the form.
+        /// Hidden key that the EQUIPMENT_ID search input fills through AutoComplateSndID. It is a
+        /// hidden input, so it is never shown on the form.
         /// </summary>
         [DataMember]
         [NotImportAttribute]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.HiddenInput)]
         public string EQUIPMENT_GID { get; set; }
 
         /// <summary>
