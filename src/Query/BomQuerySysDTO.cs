@@ -121,6 +121,7 @@ namespace SCM.Configration.DTO.Query
         /// </summary>
         [DataMember]
         public string IS_SYNC_W { get; set; }
+        [DataMember]
         public List<bom_detail> bomDetail { get; set; }
     }
 }
