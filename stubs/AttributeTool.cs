@@ -91,9 +91,6 @@ namespace Quantum.FrameWorkCore.WebUI.AttributeTool
         public Type StatusBarConvertClass { get; set; }
     }
 
-    /// <summary>Lets code name the control types as DTOEdit.ControlType.</summary>
-    public abstract class DTOEdit : DTOEditAttribute { }
-
     /// <summary>Describes how a member is shown in a query grid.</summary>
     public class DTOQueryAttribute : Attribute
     {

@@ -16,7 +16,7 @@ namespace SCM.Configration.DTO.Customization
         /// 系统生成的id
         /// </summary>
         [DataMember]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hide)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hide)]
         public string ProductTypeGID { get; set; }
         /// <summary>
         /// 产品类型ID
@@ -36,14 +36,14 @@ namespace SCM.Configration.DTO.Customization
         /// 产品类所属域名
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue(typeof(IConfigConvertChildDomain), needEmpty: false)]
         public string DomainName { get; set; }
         /// <summary>
         /// 是否有效
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEdit.ControlType.Switch)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Switch)]
         [ConvertValue("Y:是,N:否")]
         public string IS_ACTIVE { get; set; }
         /// <summary>
@@ -63,13 +63,13 @@ namespace SCM.Configration.DTO.Customization
         /// </summary>
         [NotImport]
         [DataMember]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hide)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hide)]
         public string PRODUCT_TYPE_GID_PARENT { get; set; }
         /// <summary>
         /// 上级产品类型
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEdit.ControlType.AutoComplate,
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.AutoComplate,
             AutoComplateAdvancedSearchType = typeof(Configration.DTO.Query.ProductTypeQueryDTO), AutoComplateIsMatch = true, AutoComplateSndID = "PRODUCT_TYPE_GID_PARENT",
             AutoComplateAdvancedSearchAction = "GetProductTypeListByPage", AutoComplateSourceUrl = "GetProductTypeList", AutoComplateIsAdvancedSearch = true)]
         public string PRODUCT_TYPE_ID_PARENT => SuperiorCategory;
@@ -77,7 +77,7 @@ namespace SCM.Configration.DTO.Customization
         /// 产品类型级别
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEdit.ControlType.DropDownList)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "PRODUCT_TYPE_LEVEL_SC")]
         public string PRODUCT_TYPE_LEVEL_SC { get => CategoryLevel; set => CategoryLevel = value; }
         /// <summary>
@@ -85,69 +85,69 @@ namespace SCM.Configration.DTO.Customization
         /// </summary>
         [NotImport]
         [DataMember]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hide)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hide)]
         public string PackGID { get; set; }
         /// <summary>
         /// 装箱设置编码
         /// </summary>
         [DataMember]
-        [DTOEdit("默认规则", CType = DTOEdit.ControlType.AutoComplate, AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.PackageConvertQueryDTO), AutoComplateIsMatch = true, AutoComplateSndID = "PackGID", AutoComplateAdvancedSearchAction = "GetPackageConvertListByPage", AutoComplateSourceUrl = "GetPackageConvertList", AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("默认规则", CType = DTOEditAttribute.ControlType.AutoComplate, AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.PackageConvertQueryDTO), AutoComplateIsMatch = true, AutoComplateSndID = "PackGID", AutoComplateAdvancedSearchAction = "GetPackageConvertListByPage", AutoComplateSourceUrl = "GetPackageConvertList", AutoComplateIsAdvancedSearch = true)]
         public string PackID { get; set; }
         /// <summary>
         /// 批次模板
         /// </summary>
-        [DTOEdit("默认规则", CType = DTOEdit.ControlType.AutoComplate, AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.LotTemplateQueryDTO), AutoComplateIsMatch = true, AutoComplateSourceUrl = "GetLotTemplateList", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetLotTemplateListByPage")]
+        [DTOEdit("默认规则", CType = DTOEditAttribute.ControlType.AutoComplate, AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.LotTemplateQueryDTO), AutoComplateIsMatch = true, AutoComplateSourceUrl = "GetLotTemplateList", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetLotTemplateListByPage")]
         public string LOT_TEMPLATE_ID { get; set; }
         /// <summary>
         /// 第一次上楼扣减立方米
         /// </summary>
         [DataMember]
-        [DTOEdit("体积变化", CType = DTOEdit.ControlType.Decimal, IsNegativeNumber = true, RelatedProperty = "ADJUST_VOLUME_TYPE")]
+        [DTOEdit("体积变化", CType = DTOEditAttribute.ControlType.Decimal, IsNegativeNumber = true, RelatedProperty = "ADJUST_VOLUME_TYPE")]
         public decimal ADJUST_VOLUME { get; set; }
         /// <summary>
         /// 扣减类型
         /// </summary>
         [DataMember]
-        [DTOEdit("体积变化", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("体积变化", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue("*:比例,+:立方米")]
         public string ADJUST_VOLUME_TYPE { get; set; }
         /// <summary>
         /// 长度变化 
         /// </summary>
         [DataMember]
-        [DTOEdit("体积变化", CType = DTOEdit.ControlType.Decimal, IsNegativeNumber = true, RelatedProperty = "ADJUST_LENGTH_TYPE")]
+        [DTOEdit("体积变化", CType = DTOEditAttribute.ControlType.Decimal, IsNegativeNumber = true, RelatedProperty = "ADJUST_LENGTH_TYPE")]
         public decimal ADJUST_LENGTH { get; set; }
         /// <summary>
         /// 扣减类型
         /// </summary>
         [DataMember]
-        [DTOEdit("体积变化", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("体积变化", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue("*:比例,+:米")]
         public string ADJUST_LENGTH_TYPE { get; set; }
         /// <summary>
         /// 宽度变化
         /// </summary>
         [DataMember]
-        [DTOEdit("体积变化", CType = DTOEdit.ControlType.Decimal, IsNegativeNumber = true, RelatedProperty = "ADJUST_WIDTH_TYPE")]
+        [DTOEdit("体积变化", CType = DTOEditAttribute.ControlType.Decimal, IsNegativeNumber = true, RelatedProperty = "ADJUST_WIDTH_TYPE")]
         public decimal ADJUST_WIDTH { get; set; }
         /// <summary>
         /// 扣减类型
         /// </summary>
         [DataMember]
-        [DTOEdit("体积变化", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("体积变化", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue("*:比例,+:米")]
         public string ADJUST_WIDTH_TYPE { get; set; }
         /// <summary>
         /// 高度变化
         /// </summary>
         [DataMember]
-        [DTOEdit("体积变化", CType = DTOEdit.ControlType.Decimal, IsNegativeNumber = true, RelatedProperty = "ADJUST_HEIGHT_TYPE")]
+        [DTOEdit("体积变化", CType = DTOEditAttribute.ControlType.Decimal, IsNegativeNumber = true, RelatedProperty = "ADJUST_HEIGHT_TYPE")]
         public decimal ADJUST_HEIGHT { get; set; }
         /// <summary>
         /// 扣减类型
         /// </summary>
         [DataMember]
-        [DTOEdit("体积变化", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("体积变化", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue("*:比例,+:米")]
         public string ADJUST_HEIGHT_TYPE { get; set; }
         #region 备用字段
@@ -186,12 +186,12 @@ namespace SCM.Configration.DTO.Customization
         /// </summary>
         [NotImport]
         [DataMember]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hide)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hide)]
         public string IS_SYNC_W { get; set; }
         #endregion
 
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "00")]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "00")]
         [ConvertValue(typeof(IPublicSysCodeConvert), "ProcutTypeClassPSC")]
         public string PRODUCTTYPE_CLASS_PSC { get; set; }
 

@@ -16,11 +16,11 @@ namespace SCM.Configration.DTO.Edit
         /// unseen and must be filled in before the form is rendered.
         /// </summary>
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String GUID { get; set; }
 
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String TEMPLATE_SET_ID { get; set; }
 
         /// <summary>
@@ -28,11 +28,11 @@ namespace SCM.Configration.DTO.Edit
         /// null.
         /// </summary>
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public Decimal LINE_ID { get; set; }
 
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String FIELD_NAME { get; set; }
         
         /// <summary>
@@ -40,27 +40,27 @@ namespace SCM.Configration.DTO.Edit
         /// values.
         /// </summary>
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String IS_KEY_FIELD { get; set; }
 
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String IS_MUST_INPUT { get; set; }
 
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String IS_DISPLAY { get; set; }
 
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String IMPORT_DEFAULT_VALUE { get; set; }
 
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String IMPORT_SHEET_NAME { get; set; }
 
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String SYS_MODULE_VALUE { get; set; }
     }
 }

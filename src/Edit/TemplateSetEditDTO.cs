@@ -21,14 +21,14 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [Required()]
         [DataMember()]
-        [DTOEdit("基本信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue(typeof(IConvertSysName), "" , false)]
         public String SYS_NAME { get; set; }
 
 
         [Required()]
         [DataMember()]
-        [DTOEdit("基本信息",  CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基本信息",  CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue(typeof(IConvertModuleName), "" , false)]
         public String MODULE_NAME { get; set; }
 
@@ -38,7 +38,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [Required()]
         [DataMember()]
-        [DTOEdit("基本信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue("10:导入,20:导出")]
         public String TYPE_PSC { get; set; }
 
@@ -54,7 +54,7 @@ namespace SCM.Configration.DTO.Edit
 
         [Required()]
         [DataMember()]
-        [DTOEdit("基本信息", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue(typeof(IConfigConvertChildDomainName), "", false)]
         public String DOMAIN_NAME { get; set; }
 
@@ -65,7 +65,7 @@ namespace SCM.Configration.DTO.Edit
         /// Hidden companion to DOMAIN_NAME; the dropdown list does not fill it in.
         /// </summary>
         [DataMember()]
-        [DTOEdit("基本信息", CType=DTOEdit.ControlType.Hidden)]
+        [DTOEdit("基本信息", CType=DTOEditAttribute.ControlType.Hidden)]
         public String DISPLAY_DOMAIN_NAME { get; set; }
 
 
@@ -73,7 +73,7 @@ namespace SCM.Configration.DTO.Edit
         /// New templates start checked as "Y"; only "Y" or "N" are stored.
         /// </summary>
         [DataMember()]
-        [DTOEdit("基本信息", CType = DTOEdit.ControlType.CheckBox, DefaultValue = "Y")]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.CheckBox, DefaultValue = "Y")]
         [ConvertValue("Y:是,N:否")]
         public String IS_ACTIVE { get; set; }
 
@@ -82,7 +82,7 @@ namespace SCM.Configration.DTO.Edit
         /// 模发设置ID
         /// </summary>
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String TEMPLATE_SET_ID { get; set; }
    }
 }

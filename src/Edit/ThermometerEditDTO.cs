@@ -27,7 +27,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [DataMember]
         [NotImport]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String THERMOMETER_GID { get; set; }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace SCM.Configration.DTO.Edit
         /// 品牌
         /// </summary>
         [DataMember()]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "ThermometerBrand")]
         public String THERMOMETER_BRAND { get; set; }
         
@@ -58,7 +58,7 @@ namespace SCM.Configration.DTO.Edit
         /// 类型
         /// </summary>
         [DataMember()]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "ThermometerType")]
         public String THERMOMETER_TYPE_PSC { get; set; }
         
@@ -80,7 +80,7 @@ namespace SCM.Configration.DTO.Edit
         /// 校准单位
         /// </summary>
         [DataMember()]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.DropDownList)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "CorrectingUom")]
         public String CALIBRATION_UOM { get; set; }
         
@@ -96,7 +96,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [DataMember()]
         [NotImport]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         [ConvertValue(typeof(IConfigConvertChildDomain), "", false)]
         public String DOMAIN_NAME { get; set; }
         
@@ -104,7 +104,7 @@ namespace SCM.Configration.DTO.Edit
         /// 是否有效
         /// </summary>
         [DataMember()]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.CheckBox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public String IS_ACTIVE { get; set; }
         
@@ -120,7 +120,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [DataMember()]
         [NotImport]      
-        [DTOEdit("基础信息", IsDigits = true,MaxValue="99",CType=DTOEdit.ControlType.Hidden,RelatedProperty ="EXPIRE_RANGE_UOM")]
+        [DTOEdit("基础信息", IsDigits = true,MaxValue="99",CType=DTOEditAttribute.ControlType.Hidden,RelatedProperty ="EXPIRE_RANGE_UOM")]
         public Int32? EXPIRE_RANGE { get; set; }
         
         /// <summary>
@@ -128,7 +128,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [DataMember()]
         [NotImport]     
-        [DTOEdit("基础信息", CType= DTOEdit.ControlType.Hidden)]
+        [DTOEdit("基础信息", CType= DTOEditAttribute.ControlType.Hidden)]
         [ConvertValue("10:月,20:天,30:时")]
         public String EXPIRE_RANGE_UOM { get; set; }
         
@@ -136,7 +136,7 @@ namespace SCM.Configration.DTO.Edit
         /// 备注
         /// </summary>
         [DataMember()]
-        [DTOEdit("基础信息", CType = DTOEdit.ControlType.TextArea)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.TextArea)]
         public String REMARK { get; set; }
         
         /// <summary>
@@ -214,7 +214,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [NotImport]
         [DataMember()]
-        [DTOEdit("", CType = DTOEdit.ControlType.Hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public String IS_ATTACHMENT { get; set; }
     }
 }

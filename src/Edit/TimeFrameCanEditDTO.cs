@@ -27,7 +27,7 @@ namespace SCM.Configration.DTO.Edit
         /// </summary>
         [Required()]
         [DataMember()]
-        [DTOEdit("基础资料", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = true, AddOnly = true)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true, AddOnly = true)]
         [ConvertValue(typeof(IPublicSysCodeConvert), "TimeFrameType")]
         public String TIME_FRAME_TYPE { get; set; }
 
@@ -35,7 +35,7 @@ namespace SCM.Configration.DTO.Edit
         /// 领域
         /// </summary>
         [DataMember()]
-        [DTOEdit("基础资料", CType = DTOEdit.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue(typeof(IConfigConvertChildDomain), "", false)]
         public String DOMAIN_NAME { get; set; }
 
@@ -43,7 +43,7 @@ namespace SCM.Configration.DTO.Edit
         /// 是否有效
         /// </summary>
         [DataMember()]
-        [DTOEdit("基础资料", CType = DTOEdit.ControlType.CheckBox, DefaultValue = "N")]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CheckBox, DefaultValue = "N")]
         [ConvertValue("Y:是,N:否")]
         public String IS_ACTIVE { get; set; }
 
@@ -86,7 +86,7 @@ namespace SCM.Configration.DTO.Edit
         /// 备注
         /// </summary>
         [DataMember()]
-        [DTOEdit("自定义字段", CType = DTOEdit.ControlType.RichText, IsNewLine = true)]
+        [DTOEdit("自定义字段", CType = DTOEditAttribute.ControlType.RichText, IsNewLine = true)]
         public String TIME_FRAME_REMARK { get; set; }
 
 
