@@ -24,6 +24,7 @@ namespace SCM.Configration.DTO.Edit
         /// 设备标识
         /// </summary>
         [System.Runtime.Serialization.DataMember]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_GID { get; set; }
 
 
