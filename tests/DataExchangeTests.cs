@@ -1,5 +1,8 @@
 using Newtonsoft.Json;
+using SCM.Configration.DTO.Customization;
+using SCM.Configration.DTO.Model;
 using SCM.Configration.DTO.Query;
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
 using Xunit;
@@ -24,6 +27,25 @@ namespace SCM.Configration.DTO.Tests
             var back = RoundTrip<ItemAllQueryDTO>(item);
             Assert.Equal(new object[] { "SKU-1", 1.2m, 0.8m, 0.5m, "M" },
                 new object[] { back.ItemID, back.LENGTH, back.Width, back.Height, back.HeightUom });
+        }
+
+        [Fact]
+        public void BomQuerySysDTO_sends_its_component_lines()
+        {
+            var bom = new BomQuerySysDTO
+            {
+                BOM_ID = "B1",
+                bomDetail = new List<bom_detail> { new bom_detail { BOM_ID = "B1", COMPONENT_SKU_ID = "C1" } }
+            };
+            var back = RoundTrip<BomQuerySysDTO>(bom);
+            Assert.Equal("C1", Assert.Single(back.bomDetail).COMPONENT_SKU_ID);
+        }
+
+        [Fact]
+        public void A_posted_product_type_level_is_kept()
+        {
+            var posted = JsonConvert.DeserializeObject<PriraTixProductTypeEditDTO>("{\"PRODUCT_TYPE_LEVEL_SC\":\"2\"}");
+            Assert.Equal("2", posted.CategoryLevel);
         }
 
         [Fact]

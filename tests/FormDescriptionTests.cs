@@ -87,6 +87,28 @@ namespace SCM.Configration.DTO.Tests
         }
 
         [Fact]
+        public void Search_inputs_fill_their_own_hidden_key()
+        {
+            var subProvider = Attribute<DTOEditAttribute>(typeof(FlightSubRoutingEditDTO), nameof(FlightSubRoutingEditDTO.SUB_SP_ID));
+            Assert.Equal(nameof(FlightSubRoutingEditDTO.SUB_SP_GID), subProvider.AutoComplateSndID);
+            foreach (var form in new[] { typeof(ParkingManageImportDTO), typeof(ParkingManageEditDTO) })
+            {
+                Assert.Equal("EQUIPMENT_GID", Attribute<DTOEditAttribute>(form, "EQUIPMENT_ID").AutoComplateSndID);
+                Assert.NotNull(Attribute<DTOEditAttribute>(form, "EQUIPMENT_GID"));
+            }
+        }
+
+        [Fact]
+        public void Flight_import_converts_the_origin_city_as_the_destination_city()
+        {
+            var origin = Attribute<ConvertValueAttribute>(typeof(FlightInfoImportDTO), nameof(FlightInfoImportDTO.SRC_CITY));
+            var destination = Attribute<ConvertValueAttribute>(typeof(FlightInfoImportDTO), nameof(FlightInfoImportDTO.DEST_CITY));
+            Assert.NotNull(origin);
+            Assert.Equal(new object[] { destination.ConvertType, destination.Params, destination.NeedEmpty },
+                new object[] { origin.ConvertType, origin.Params, origin.NeedEmpty });
+        }
+
+        [Fact]
         public void Query_and_edit_twins_look_up_the_same_code_type()
         {
             var query = Attribute<ConvertValueAttribute>(typeof(ThermometerQueryDTO), nameof(ThermometerQueryDTO.CALIBRATION_UOM));
