@@ -81,14 +81,14 @@ namespace SCM.Configration.DTO.Enum
             }
             // The allowed set is built from this class's constants, so adding a constant widens
             // validation automatically.
-            var empDictionary = ClassToDictionaryHelper.ConvertConstantsToDictionary<EnumFieldFormat>();
-            if (empDictionary.ContainsValue(value) || IsZeroValue(value) || IsDateTime(value))
+            var constants = ClassToDictionaryHelper.ConvertConstantsToDictionary<EnumFieldFormat>();
+            if (constants.ContainsValue(value) || IsZeroValue(value) || IsDateTime(value))
             {
                 return;
             }
             // The full list of allowed values goes only to the log; the caller sees a generic
             // message.
-            LogEx.LogError("字段格式只能是" + empDictionary
+            LogEx.LogError("字段格式只能是" + constants
                 .Select(w => w.Value)
                 .Concat(validDateTimeFormatList)
                 .JoinStrings(",") + ",0~0.00000000其中之一");

@@ -15,10 +15,10 @@ namespace SCM.Configration.DTO.Enum
         /// </summary>
         public static void IsValid(string value)
         {
-            var empDictionary = ClassToDictionaryHelper.ConvertConstantsToDictionary<EnumFieldType>();
-            if (string.IsNullOrWhiteSpace(value) || !empDictionary.ContainsValue(value))
+            var constants = ClassToDictionaryHelper.ConvertConstantsToDictionary<EnumFieldType>();
+            if (string.IsNullOrWhiteSpace(value) || !constants.ContainsValue(value))
             {
-                LogEx.LogError("字段类型只能是" + empDictionary
+                LogEx.LogError("字段类型只能是" + constants
                     .Select(w => w.Value)
                     .JoinStrings(","));
                 throw new BusinessException("字段类型无效");

@@ -17,10 +17,10 @@ namespace SCM.Configration.DTO.Enum
         /// </summary>
         public static void IsValid(string value)
         {
-            var empDictionary = ClassToDictionaryHelper.ConvertConstantsToDictionary<EnumMetaPageJsonType>();
-            if (string.IsNullOrWhiteSpace(value) || !empDictionary.ContainsValue(value))
+            var constants = ClassToDictionaryHelper.ConvertConstantsToDictionary<EnumMetaPageJsonType>();
+            if (string.IsNullOrWhiteSpace(value) || !constants.ContainsValue(value))
             {
-                LogEx.LogError("自定义页面类型只能是" + empDictionary
+                LogEx.LogError("自定义页面类型只能是" + constants
                     .Select(w => w.Value)
                     .JoinStrings(","));
                 throw new BusinessException("自定义页面类型无效");
