@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using SCM.Configration.DTO.Customization;
+using SCM.Configration.DTO.Edit;
 using SCM.Configration.DTO.Model;
 using SCM.Configration.DTO.Query;
 using System.Collections.Generic;
@@ -39,6 +40,18 @@ namespace SCM.Configration.DTO.Tests
             };
             var back = RoundTrip<BomQuerySysDTO>(bom);
             Assert.Equal("C1", Assert.Single(back.bomDetail).COMPONENT_SKU_ID);
+        }
+
+        [Fact]
+        public void BomEditExDTO_sends_its_component_lines()
+        {
+            var bom = new BomEditExDTO
+            {
+                BOM_ID = "B1",
+                bomDetails = new List<BomDetailEditExDTO> { new BomDetailEditExDTO { BOM_ID = "B1", COMPONENT_SKU_ID = "C1" } }
+            };
+            var line = Assert.Single(RoundTrip<BomEditExDTO>(bom).bomDetails);
+            Assert.Equal(new[] { "B1", "C1" }, new[] { line.BOM_ID, line.COMPONENT_SKU_ID });
         }
 
         [Fact]

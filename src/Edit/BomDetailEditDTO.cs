@@ -10,9 +10,8 @@ namespace SCM.Configration.DTO.Edit
     /// <summary>
     /// Component line of a bill of materials, edited under the parent BOM. BOM_ID and
     /// COMPONENT_SKU_ID are both marked as key, so a component may appear at most once per BOM.
-    /// There is no [DataContract] on this class, so every public property is serialized and the
-    /// [DataMember] marks have no effect.
     /// </summary>
+    [DataContract]
     public class BomDetailEditDTO : UdfDTO
     {
         /// <summary>
