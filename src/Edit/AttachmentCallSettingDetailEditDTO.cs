@@ -23,10 +23,12 @@ namespace SCM.Configration.DTO.Edit
 
         /// <summary>业务行ID</summary>
         [DTOEdit("基础信息", CType = ControlType.Hidden)]
+        [DataMember]
         public int LINE_ID { get; set; }
 
         /// <summary>系统名称</summary>
         [DTOEdit("基础信息", CType = ControlType.DropDownList, DropDownListIsNeedEmpty = false), Required]
+        [DataMember]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "SystemType")]
         public string FROM_SYS { get; set; }
 
@@ -37,9 +39,8 @@ namespace SCM.Configration.DTO.Edit
         /// IConvertEnumValue instead, so changing the converter type changes what this field holds.
         /// The Alias "FROM_MODULE" is the name the form knows the field by, and it pairs with
         /// FROM_SYS above. The class is a DataContract, so only DataMember members are serialized
-        /// by DataContractSerializer. This field is included, while FROM_SYS and LINE_ID carry no
-        /// DataMember and are dropped when this DTO is serialized that way. Removing the marker
-        /// here would drop the module from serialized data even though it is required.
+        /// by DataContractSerializer. This field is included, as are FROM_SYS and LINE_ID. Removing
+        /// the marker here would drop the module from serialized data even though it is required.
         /// </summary>
         [DTOEdit("基础信息", CType = ControlType.DropDownList, DropDownListIsNeedEmpty = false, Alias="FROM_MODULE"), Required]
         [DataMember]

@@ -24,6 +24,7 @@ namespace SCM.Configration.DTO.Edit
 
         /// <summary>系统名称</summary>
         [DTOEdit("基础信息", CType = ControlType.DropDownList, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "WMS", ReadOnly = true, AddOnly=true,Alias="系统名称"), Required]
+        [DataMember]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "SystemType")]
         public string FROM_SYS { get; set; }
 
