@@ -19,9 +19,7 @@ namespace SCM.Configration.DTO.Other
         [System.Runtime.Serialization.DataMember]
         public double lng { get; set; }
 
-        /// <summary>
-        /// Not a DataMember, so under the data contract serializer this value is not carried.
-        /// </summary>
+        [System.Runtime.Serialization.DataMember]
         public string COOR_TYPE { get; set; }
     }
 }
