@@ -57,8 +57,9 @@ namespace SCM.Configration.DTO.Tests
         [Fact]
         public void A_posted_product_type_level_is_kept()
         {
-            var posted = JsonConvert.DeserializeObject<PriraTixProductTypeEditDTO>("{\"PRODUCT_TYPE_LEVEL_SC\":\"2\"}");
+            var posted = JsonConvert.DeserializeObject<PriraTixProductTypeEditDTO>("{\"PRODUCT_TYPE_LEVEL_SC\":\"2\",\"PRODUCT_TYPE_ID_PARENT\":\"P1\"}");
             Assert.Equal("2", posted.CategoryLevel);
+            Assert.Equal("P1", posted.SuperiorCategory);
         }
 
         [Fact]

@@ -72,7 +72,7 @@ namespace SCM.Configration.DTO.Customization
         [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.AutoComplate,
             AutoComplateAdvancedSearchType = typeof(Configration.DTO.Query.ProductTypeQueryDTO), AutoComplateIsMatch = true, AutoComplateSndID = "PRODUCT_TYPE_GID_PARENT",
             AutoComplateAdvancedSearchAction = "GetProductTypeListByPage", AutoComplateSourceUrl = "GetProductTypeList", AutoComplateIsAdvancedSearch = true)]
-        public string PRODUCT_TYPE_ID_PARENT => SuperiorCategory;
+        public string PRODUCT_TYPE_ID_PARENT { get => SuperiorCategory; set => SuperiorCategory = value; }
         /// <summary>
         /// 产品类型级别
         /// </summary>
