@@ -115,6 +115,10 @@ namespace SCM.Configration.DTO.Tests
             var edit = Attribute<ConvertValueAttribute>(typeof(ThermometerEditDTO), nameof(ThermometerEditDTO.CALIBRATION_UOM));
             Assert.Equal(typeof(IPrivateSysCodeConvert), query.ConvertType);
             Assert.Equal(edit.Params, query.Params);
+
+            var serialRule = Attribute<ConvertValueAttribute>(typeof(ItemMeasureQueryDTO), nameof(ItemMeasureQueryDTO.SERIAL_RULE_TYPE));
+            var storedRule = Attribute<ConvertValueAttribute>(typeof(ItemMeasureEditDTO), nameof(ItemMeasureEditDTO.SERIAL_RULE_TYPE));
+            Assert.Equal(new object[] { storedRule.ConvertType, storedRule.Params }, new object[] { serialRule.ConvertType, serialRule.Params });
         }
     }
 }

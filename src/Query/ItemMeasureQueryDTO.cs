@@ -107,7 +107,7 @@ namespace SCM.Configration.DTO.Query
         /// <summary>
         /// 序列号规则类型
         /// </summary>
-        [ConvertValue(typeof(IPublicSysCodeConvert), "SerialRuleType")]
+        [ConvertValue(typeof(IPrivateSysCodeConvert), "SerialRuleType")]
         public string SERIAL_RULE_TYPE { get; set; }
 
         /// <summary>
