@@ -26,13 +26,10 @@ namespace SCM.Configration.DTO.Edit
         [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Combo, AddOnly = true, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "SystemType")]
         public string SYS_NAME { get; set; }
-        /// <summary>
-        /// Unlike SYS_NAME, this converter is given no code type name.
-        /// </summary>
         [DataMember]
         [Required]
         [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Combo, AddOnly = true, DropDownListIsNeedEmpty = true)]
-        [ConvertValue(typeof(IPrivateSysCodeConvert))]
+        [ConvertValue(typeof(IConvertAttachmentModuleName), "")]
         public string MODULE_NAME { get; set; }
         /// <summary>
         /// Several warehouses fit into one string; being optional, it may be left empty.
