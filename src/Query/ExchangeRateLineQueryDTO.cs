@@ -25,7 +25,7 @@ namespace SCM.Configration.DTO.Query
         /// as names through the CurrencyPSC private code list.
         /// </summary>
         [DataMember]
-        [DTOQuery(Alias = "CURRENCY_PSC_CODE")]
+        [DTOQuery(Alias = "SOURCE_CURRENCY_PSC_CODE")]
         public string CURRENCY_PSC_CODE { get; set; }
 
         [DataMember]
