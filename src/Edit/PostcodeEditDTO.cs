@@ -149,7 +149,7 @@ namespace SCM.Configration.DTO.Edit
         /// 是否生效
         /// </summary>
         [DataMember]
-        [DTOEdit("邮编", CType = DTOEditAttribute.ControlType.radioButtonList,DefaultValue="true")]
+        [DTOEdit("邮编", CType = DTOEditAttribute.ControlType.radioButtonList,DefaultValue="Y")]
         [ConvertValue("Y:是,N:否")]
         public string IS_ACTIVE { get; set; }
 
