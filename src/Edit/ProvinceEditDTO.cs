@@ -14,6 +14,7 @@ namespace SCM.Configration.DTO.Edit
         /// <summary>
         /// 省份編碼
         /// </summary>
+        [PrimaryKey]
         [DataMember]
         [Required]
         [DTOEdit("基础资料", AddOnly = true)]
@@ -26,7 +27,6 @@ namespace SCM.Configration.DTO.Edit
         /// <summary>
         /// 省份ID
         /// </summary>
-        [PrimaryKey]
         [DataMember]
         [Required]
         [DTOEdit("基础资料")]

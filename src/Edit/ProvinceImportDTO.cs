@@ -6,8 +6,8 @@ using System.Runtime.Serialization;
 namespace SCM.Configration.DTO.Edit
 {
     /// <summary>
-    /// Bulk-import contract for provinces. Unlike the edit contract it has no UDF base class, and
-    /// it keys on ProvinceCode.
+    /// Bulk-import contract for provinces. Unlike the edit contract it has no UDF base class; like
+    /// it, it keys on ProvinceCode.
     /// </summary>
     public class ProvinceImportDTO
     {
