@@ -21,10 +21,8 @@ namespace SCM.Configration.DTO.Edit
         [Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute("DC时效管理", SortID = 3, AddOnly = true, CType = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute.ControlType.AutoComplateForTxt, AutoComplateSourceUrl = "GetWareHouseList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetWareHouseListByPage", AutoComplateAdvancedSearchType = typeof(SCM.RoleManage.DTO.WHConfigQueryDTO), AutoComplateSndID = "null")]
         public string WH_ID { get; set; }
 
-        /// <summary>
-        /// This property has no DataMember or Required attribute, unlike its neighbours, so a
-        /// client may be left empty on the form.
-        /// </summary>
+        [Required]
+        [System.Runtime.Serialization.DataMember]
         [Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute("DC时效管理", SortID = 6, CType = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute.ControlType.AutoComplateForTxt,
          AutoComplateSourceUrl = "GetCustomerByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true,
           AutoComplateAdvancedSearchAction = "GetCustomerListByPage", AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.CustomerQueryDTO))]
